@@ -1,0 +1,8 @@
+using System;
+
+namespace Stride.Core
+{
+    public class AssemblyProcessedAttribute : Attribute
+    {
+    }
+}

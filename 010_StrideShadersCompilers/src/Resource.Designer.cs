@@ -1,0 +1,9 @@
+#pragma warning disable 1591
+
+namespace Stride.Shaders.Compilers {
+    public class Resource : _Microsoft.Android.Resource.Designer.Resource {
+        public Resource() {
+        }
+    }
+}
+#pragma warning restore 1591

@@ -60,6 +60,7 @@ namespace Stride.Core.DataSerializers
         // local object first. Only then is the object registered, so the factory never sees a
         // partly built set. Calling this twice would register the assembly a second time; nothing
         // here guards against that.
+        [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Initialize()
         {
             // All serializer types above live in the same assembly as this factory. The

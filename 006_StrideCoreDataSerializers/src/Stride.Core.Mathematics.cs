@@ -3,6 +3,32 @@ using Stride.Core.Serialization;
 namespace Stride.Core.DataSerializers
 {
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Auto, CharSet = global::System.Runtime.InteropServices.CharSet.Auto)]
+    internal sealed class StrideCoreMathematics_AngleSingleSerializer : DataSerializer<global::Stride.Core.Mathematics.AngleSingle>
+    {
+        private DataSerializer<float> System_SingleSerializer;
+
+        public StrideCoreMathematics_AngleSingleSerializer()
+        {
+        }
+
+        public override void Initialize(SerializerSelector serializerSelector)
+        {
+            this.System_SingleSerializer = MemberSerializer<float>.Create(serializerSelector, true);
+        }
+
+        public override void Serialize(ref global::Stride.Core.Mathematics.AngleSingle obj, ArchiveMode mode, SerializationStream stream)
+        {
+            if (mode == ArchiveMode.Serialize)
+            {
+                this.System_SingleSerializer.Serialize(ref obj.Radians, mode, stream);
+            }
+            else
+            {
+                this.System_SingleSerializer.Serialize(ref obj.Radians, mode, stream);
+            }
+        }
+    }
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Auto, CharSet = global::System.Runtime.InteropServices.CharSet.Auto)]
     internal sealed class StrideCoreMathematics_BoundingBoxSerializer : DataSerializer<global::Stride.Core.Mathematics.BoundingBox>
     {
         private DataSerializer<global::Stride.Core.Mathematics.Vector3> Stride_Core_Mathematics_Vector3Serializer;

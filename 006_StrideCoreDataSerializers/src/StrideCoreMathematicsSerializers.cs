@@ -3,12 +3,9 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Stride.Core;
-using Stride.Core.Annotations;
-using Stride.Core.IO;
 using Stride.Core.Mathematics;
 using Stride.Core.Reflection;
 using Stride.Core.Serialization;
-using Stride.Core.Serialization.Contents;
 using ArchiveMode=Stride.Core.Serialization.ArchiveMode;
 // Auto-generated serializers
 namespace Stride.Core.DataSerializers
@@ -465,6 +462,16 @@ namespace Stride.Core.DataSerializers
             // The lookup happens in Initialize rather than in the constructor, because the
             // selector is only available once initialization starts.
             this.parentSerializer = serializerSelector.GetSerializer<Stride.Core.Mathematics.SphericalHarmonics<Stride.Core.Mathematics.Color3>>();
+        }
+
+        /// <summary>
+        /// The object is its own SphericalHarmonics&lt;Color3&gt;, so the parent serializer writes or
+        /// fills it in place.
+        /// </summary>
+        public override void Serialize(ref Stride.Core.Mathematics.SphericalHarmonics obj, ArchiveMode mode, SerializationStream stream)
+        {
+            Stride.Core.Mathematics.SphericalHarmonics<Stride.Core.Mathematics.Color3> parent = obj;
+            this.parentSerializer.Serialize(ref parent, mode, stream);
         }
     }
 

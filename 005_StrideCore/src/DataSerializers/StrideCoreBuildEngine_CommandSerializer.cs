@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using Stride.Core.Serialization;
 using Stride.Core.Serialization.Serializers;
-using Stride.Core.Diagnostics;
 using ServiceWire;
 using Stride.Core.BuildEngine;
 using Stride.Core.Storage;

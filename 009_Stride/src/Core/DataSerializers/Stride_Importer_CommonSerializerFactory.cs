@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Stride.Core.Reflection;
 using Stride.Core.Serialization;
 using Stride.Core.Serialization.Serializers;
-using Stride.Core.Serialization.Contents;
 namespace Stride.Core.DataSerializers
 {
     /// <summary>Provides a <see cref="AssemblySerializers"/> initializer for the game assembly.</summary>

@@ -3,6 +3,8 @@ namespace System.Runtime.CompilerServices;
 [AttributeUsage(AttributeTargets.Module, AllowMultiple = false, Inherited = false)]
 internal sealed partial class RefSafetyRulesAttribute : Attribute
 {
+    public readonly int Version;
+
     /// <summary>
     /// Records the ref safety rules version that applies to the module.
     /// </summary>

@@ -1,0 +1,8 @@
+namespace Stride.Engine;
+
+/// <summary>
+/// A scene entity, named by the events that report its renaming.
+/// </summary>
+public class Entity
+{
+}

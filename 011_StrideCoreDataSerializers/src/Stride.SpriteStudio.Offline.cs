@@ -15,6 +15,7 @@ namespace Stride.Core.DataSerializers
     [DataSerializerGlobalAttribute(typeof(StrideSpriteStudioOffline_SpriteStudioModelAssetSerializer), typeof(global::Stride.SpriteStudio.Offline.SpriteStudioModelAsset), DataSerializerGenericMode.None, false, true, Profile = "Default")]
     public static class Stride_SpriteStudio_OfflineSerializerFactory
     {
+        [global::System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Initialize()
         {
             // Everything registered below is keyed to this assembly, found through this factory

@@ -32,6 +32,7 @@ namespace Stride.Core.DataSerializers
     {
         // Builds the serializer table for this assembly and hands it to the global factory;
         // serializers for these types can only be found after this runs.
+        [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Initialize()
         {
             // The tables are keyed by this assembly, so types from other assemblies resolve only

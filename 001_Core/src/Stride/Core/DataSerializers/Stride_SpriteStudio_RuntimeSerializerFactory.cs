@@ -26,6 +26,7 @@ namespace Stride.Core.DataSerializers
     {
         // Must run before any SpriteStudio type is serialized, otherwise the factory cannot find
         // serializers for these types.
+        [ModuleInitializer]
         internal static void Initialize()
         {
             var assemblySerializers = new AssemblySerializers(typeof(Stride_SpriteStudio_RuntimeSerializerFactory).GetTypeInfo().Assembly);

@@ -14,6 +14,7 @@ namespace Stride.Core.Serialization.AssemblyScan
         /// Tells the registry which types in this assembly carry ReferenceSerializerAttribute, so
         /// the types can be found without reflecting over the whole assembly.
         /// </summary>
+        [ModuleInitializer]
         internal static void Initialize()
         {
             AssemblyRegistry.RegisterScanTypes(typeof (Stride_SpriteStudio_RuntimeAssemblyScan).GetTypeInfo().Assembly, new AssemblyRegistry.ScanTypes(new Dictionary<Type, List<Type>> {

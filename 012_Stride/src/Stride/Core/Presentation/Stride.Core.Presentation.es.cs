@@ -10,34 +10,33 @@ namespace Stride.Core.Presentation {
  }
  protected static System.Resources.IResourceReader GetResources() {
  System.Collections.Hashtable results = new System.Collections.Hashtable();
- results.Add((object)"Don\'t ask again", (object)"No volver a preguntar");
- results.Add((object)"KeyGesture\u0004N", (object)"N");
- results.Add((object)"KeyGesture\u0004Y", (object)"Y");
- results.Add((object)"RGBA\u0004R:", (object)"R:");
- results.Add((object)"ToolTip\u0004Red", (object)"Rojo");
- results.Add((object)"RGBA\u0004G:", (object)"G:");
- results.Add((object)"ToolTip\u0004Green", (object)"Verde");
- results.Add((object)"RGBA\u0004B:", (object)"B:");
- results.Add((object)"ToolTip\u0004Blue", (object)"Azul");
- results.Add((object)"RGBA\u0004A:", (object)"A:");
- results.Add((object)"ToolTip\u0004Alpha", (object)"Alfa");
- results.Add((object)"HSB\u0004H:", (object)"H:");
- results.Add((object)"ToolTip\u0004Hue", (object)"Tono");
- results.Add((object)"HSB\u0004S:", (object)"S:");
- results.Add((object)"ToolTip\u0004Saturation", (object)"Saturación");
- results.Add((object)"HSB\u0004B:", (object)"B:");
- results.Add((object)"ToolTip\u0004Value", (object)"Valor");
- results.Add((object)"ToolTip\u0004Toggle editing mode", (object)"Cambiar al modo de edición");
- results.Add((object)"ToolTip\u0004Advanced options", (object)"Opciones avanzadas");
- results.Add((object)"All components:", (object)"Todos los componentes:");
+ results.Add("Don't ask again", "No volver a preguntar");
+ results.Add("KeyGesture\u0004N", "N");
+ results.Add("KeyGesture\u0004Y", "Y");
+ results.Add("RGBA\u0004R:", "R:");
+ results.Add("ToolTip\u0004Red", "Rojo");
+ results.Add("RGBA\u0004G:", "G:");
+ results.Add("ToolTip\u0004Green", "Verde");
+ results.Add("RGBA\u0004B:", "B:");
+ results.Add("ToolTip\u0004Blue", "Azul");
+ results.Add("RGBA\u0004A:", "A:");
+ results.Add("ToolTip\u0004Alpha", "Alfa");
+ results.Add("HSB\u0004H:", "H:");
+ results.Add("ToolTip\u0004Hue", "Tono");
+ results.Add("HSB\u0004S:", "S:");
+ results.Add("ToolTip\u0004Saturation", "Saturación");
+ results.Add("HSB\u0004B:", "B:");
+ results.Add("ToolTip\u0004Value", "Valor");
+ results.Add("ToolTip\u0004Toggle editing mode", "Cambiar al modo de edición");
+ results.Add("ToolTip\u0004Advanced options", "Opciones avanzadas");
+ results.Add("All components:", "Todos los componentes:");
  return new GNU.Gettext.GettextResourceReader(results);
  }
  /// <summary>
  /// Empty because no entry here has a plural msgid.
  /// </summary>
  public static System.Collections.Hashtable GetMsgidPluralTable() {
- System.Collections.Hashtable results = new System.Collections.Hashtable();
- return results;
+ return new System.Collections.Hashtable();
  }
  }
 }

@@ -53,8 +53,7 @@ namespace Stride.Core.Presentation
 		public static Hashtable GetMsgidPluralTable()
 		{
 			// No entry here has plural forms, so the plural table stays empty.
-			Hashtable resourceMap = new Hashtable(0);
-			return resourceMap;
+			return new Hashtable(0);
 		}
 	}
 }

@@ -19,30 +19,30 @@ namespace Stride.Core.Presentation {
 		}
 
 		/// <summary>
-		/// Keys are msgids, optionally prefixed by a context and the \x4 separator; Hashtable.Add
+		/// Keys are msgids, optionally prefixed by a context and the \u0004 separator; Hashtable.Add
 		/// throws on a duplicate key, so each context and msgid pair must appear once.
 		/// </summary>
 		protected static IResourceReader GetResources() {
 			Hashtable resources = new Hashtable();
 
 			resources.Add("Don't ask again", "别再问了");
-			resources.Add("KeyGesture\x4N", "N");
-			resources.Add("KeyGesture\x4Y", "Y");
-			resources.Add("RGBA\x4R:", "R:");
-			resources.Add("ToolTip\x4Red", "红色");
-			resources.Add("RGBA\x4G:", "G:");
-			resources.Add("ToolTip\x4Green", "绿色");
+			resources.Add("KeyGesture\u0004N", "N");
+			resources.Add("KeyGesture\u0004Y", "Y");
+			resources.Add("RGBA\u0004R:", "R:");
+			resources.Add("ToolTip\u0004Red", "红色");
+			resources.Add("RGBA\u0004G:", "G:");
+			resources.Add("ToolTip\u0004Green", "绿色");
 			resources.Add("RGBA\u0004B:", "B:");
 			resources.Add("ToolTip\u0004Blue", "蓝色");
 			resources.Add("RGBA\u0004A:", "A:");
 			resources.Add("ToolTip\u0004Alpha", "透明度");
-			resources.Add("HSB\x4H:", "H:");
-			resources.Add("ToolTip\x4Hue", "色调");
-			resources.Add("HSB\x4S:", "S:");
-			resources.Add("ToolTip\x4Saturation", "饱和度");
+			resources.Add("HSB\u0004H:", "H:");
+			resources.Add("ToolTip\u0004Hue", "色调");
+			resources.Add("HSB\u0004S:", "S:");
+			resources.Add("ToolTip\u0004Saturation", "饱和度");
 			resources.Add("HSB\u0004B:", "B:");
-			resources.Add("ToolTip\x4Value", "明度");
-			resources.Add("ToolTip\x4Toggle editing mode", "切换编辑模式");
+			resources.Add("ToolTip\u0004Value", "明度");
+			resources.Add("ToolTip\u0004Toggle editing mode", "切换编辑模式");
 			resources.Add("ToolTip\u0004Advanced options", "高级选项");
 			resources.Add("All components:", "所有组件:");
 			return new GettextResourceReader(resources);
@@ -52,9 +52,7 @@ namespace Stride.Core.Presentation {
 		/// Returns an empty table because no entry here has a plural msgid.
 		/// </summary>
 		public static Hashtable GetMsgidPluralTable() {
-			Hashtable resources = new Hashtable();
-
-			return resources;
+			return new Hashtable();
 		}
 	}
 }

@@ -158,7 +158,7 @@ namespace Stride.Core.DataSerializers
             Stride.Core.Serialization.DataSerializerFactory.RegisterSerializationAssembly(assemblySerializers);
             // Tags the assembly with the "engine" category in the assembly registry. Code that
             // enumerates registered assemblies by that category will include this one.
-            AssemblyRegistry.Register(typeof(Stride_Core_MathematicsSerializerFactory).GetTypeInfo().Assembly, new[] { "engine" });
+            AssemblyRegistry.Register(typeof(Stride_Core_MathematicsSerializerFactory).GetTypeInfo().Assembly, AssemblyCommonCategories.Engine);
         }
     }
     #pragma warning restore 1591

@@ -1,5 +1,5 @@
 // Stand-ins for the serializer factories of libraries this code base does not hold. They are
-// empty, and named only for their module, which part 009's factory lists among the modules it
+// empty, and named only for their module, which the importer's factory lists among the modules it
 // builds on.
 namespace Stride.Core.DataSerializers
 {
